@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.IO.IsolatedStorage;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Bubbles.Mirolio.Games.WebService.HiscoreService;
 using System.Windows.Browser;
