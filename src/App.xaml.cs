@@ -41,7 +41,7 @@ namespace Bubbles
                     string errorMsg = e.ExceptionObject.Message + e.ExceptionObject.StackTrace;
                     // The message goes inside a double-quoted script string, so double quotes
                     // become single quotes and line breaks become a literal \n.
-                    errorMsg = errorMsg.Replace('"', '\'').Replace("\r\n", @"\n");
+                    errorMsg = errorMsg.Replace('"', '\'').Replace("\r\n", @"\n").Replace("\n", @"\n");
 
                     System.Windows.Browser.HtmlPage.Window.Eval("throw new Error(\"Unhandled Error in Silverlight 2 Application " + errorMsg + "\");");
                 }
