@@ -75,9 +75,10 @@ namespace Bubbles.Tests
         }
 
         /// <summary>
-        /// What the game writes to standard output (its message boxes) while the action runs.
+        /// What the game writes to standard output (its message boxes) while the action runs, and
+        /// until the output holds the awaited text.
         /// </summary>
-        public static string Output(Action action)
+        public static string Output(Action action, string awaited = "")
         {
             var output = new StringWriter();
             var console = Console.Out;
@@ -85,6 +86,7 @@ namespace Bubbles.Tests
             try
             {
                 action();
+                WaitFor(() => output.ToString().Contains(awaited));
             }
             finally
             {

@@ -108,11 +108,16 @@ namespace HiScoreService
         private XElement SubmitScore(XElement request)
         {
             string score = Encoding.UTF8.GetString(Convert.FromBase64String((string)request.Element(Mirolio + "score")));
+            Add(GameIdOf(request), (string)request.Element(Mirolio + "username"), int.Parse(score), DateTime.Now);
+            return new XElement(Mirolio + "SubmitScoreResponse");
+        }
+
+        public void Add(Guid gameId, string username, int score, DateTime date)
+        {
             lock (entries)
             {
-                entries.Add((GameIdOf(request), (string)request.Element(Mirolio + "username"), int.Parse(score), DateTime.Now));
+                entries.Add((gameId, username, score, date));
             }
-            return new XElement(Mirolio + "SubmitScoreResponse");
         }
 
         /// <summary>
