@@ -68,6 +68,49 @@ namespace Bubbles.Tests
         }
 
         [Fact]
+        public void FullScreenScalesThePageAndCentresItAcross()
+        {
+            var page = Game.Start();
+            var content = Application.Current.Host.Content;
+
+            Game.Click(page, "FullscreenButton");
+            Assert.True(content.IsFullScreen);
+            Assert.Equal(new[] { 1.5, 1.5, 200 }, new[] { page.layoutScale.ScaleX, page.layoutScale.ScaleY, page.layoutTranslate.X });
+            Game.Click(page, "FullscreenButton");
+            Assert.False(content.IsFullScreen);
+            Assert.Equal(new[] { 1.0, 1, 0 }, new[] { page.layoutScale.ScaleX, page.layoutScale.ScaleY, page.layoutTranslate.X });
+            content.ScreenWidth = 900;
+            content.ScreenHeight = 1600;
+            Game.Click(page, "FullscreenButton");
+            Assert.Equal(new[] { 1.125, 1.125, 0 }, new[] { page.layoutScale.ScaleX, page.layoutScale.ScaleY, page.layoutTranslate.X });
+        }
+
+        [Fact]
+        public void TheMusicToggleMutesAndUnmutesBothSounds()
+        {
+            var page = Game.Start();
+
+            Game.Click(page, "MusicToggleButton");
+            Assert.True(page.BackgroundMusic.IsMuted);
+            Assert.True(page.PopSoundMediaElement.IsMuted);
+            Game.Click(page, "MusicToggleButton");
+            Assert.False(page.BackgroundMusic.IsMuted);
+            Assert.False(page.PopSoundMediaElement.IsMuted);
+        }
+
+        [Fact]
+        public void TheMusicRewindsAndPlaysAgainAtItsEnd()
+        {
+            var page = Game.Start();
+            page.BackgroundMusic.Position = TimeSpan.FromSeconds(95);
+
+            Application.Run(() => page.BackgroundMusic.RaiseMediaEnded());
+
+            Assert.Equal(TimeSpan.Zero, page.BackgroundMusic.Position);
+            Assert.Equal(MediaElementState.Playing, page.BackgroundMusic.CurrentState);
+        }
+
+        [Fact]
         public void AnUnhandledErrorGoesToTheBrowserEscaped()
         {
             var page = Game.Start();
