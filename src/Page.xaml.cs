@@ -118,7 +118,7 @@ namespace Bubbles
             // Touches after the round has ended neither pop nor score.
             if (bubble != null && running)
             {
-                bubble.MouseEnter -= new MouseEventHandler(this.bubble_MouseEnter);
+                bubble.Collision -= new MouseEventHandler(this.bubble_MouseEnter);
                 bubble.Pop();
                 PlayPopSound();
                 // The point is counted at contact, not when the pop animation finishes.

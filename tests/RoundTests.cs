@@ -35,6 +35,9 @@ namespace Bubbles.Tests
             Assert.Equal(MediaElementState.Playing, page.PopSoundMediaElement.CurrentState);
             Assert.Equal(ClockState.Filling, page.ScoreFlashStoryboard.GetCurrentState());
             Assert.Equal("1", page.ScoreTextBlock.Text);
+            // The needle touching the balloon again while it pops scores nothing more.
+            Application.Run(() => first.BalloonBody.RaiseMouseEnter(new MouseEventArgs(first.Position)));
+            Assert.Equal("1", page.ScoreTextBlock.Text);
             Assert.DoesNotContain(first, page.GameSurface.Children);
             Assert.NotEqual(first.Position, Game.Balloon(page).Position);
 
