@@ -36,7 +36,7 @@ namespace Bubbles.Tests
             Assert.Equal(ClockState.Filling, page.ScoreFlashStoryboard.GetCurrentState());
             Assert.Equal("1", page.ScoreTextBlock.Text);
             // The needle touching the balloon again while it pops scores nothing more.
-            Application.Run(() => first.BalloonBody.RaiseMouseEnter(new MouseEventArgs(first.Position)));
+            Game.Enter(page, first);
             Assert.Equal("1", page.ScoreTextBlock.Text);
             Assert.DoesNotContain(first, page.GameSurface.Children);
             Assert.NotEqual(first.Position, Game.Balloon(page).Position);
