@@ -135,7 +135,7 @@ namespace Bubbles
             running = false;
             timer.Stop();
             // Hands the final score to the high-score list shown in the game-over state.
-            HiScore.LoadScore(this, (int)score);
+            HiScore.LoadScore(this, score);
         }
 
         private void EndGameAndShowMenu()
@@ -152,7 +152,7 @@ namespace Bubbles
             {
                 if (GameSurface.Children[i] is Bubble)
                 {
-                    ((GameSurface.Children[i] as Bubble)).PopCompleted -= new EventHandler(bubble_PopCompleted);
+                    (GameSurface.Children[i] as Bubble).PopCompleted -= new EventHandler(bubble_PopCompleted);
                     GameSurface.Children.Remove(GameSurface.Children[i]);
                 }
             }
